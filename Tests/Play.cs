@@ -1,0 +1,26 @@
+using System.IO;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Plays the game through the start's own session, from a save file of the test's own.</summary>
+public static class Play
+{
+    public static string Start(string save = null)
+    {
+        save ??= Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        Session.Start(save);
+        return save;
+    }
+
+    public static void Do(params string[] commands)
+    {
+        foreach (var command in commands) Session.Run(command);
+    }
+
+    public static T Get<T>(string name) => GameObject.Find(name).GetComponent<T>();
+
+    public static string Label(string name) => Get<Text>(name).text;
+}
