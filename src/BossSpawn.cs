@@ -6,7 +6,7 @@ public class BossSpawn : MonoBehaviour
 	public GameObject[] boss;
 	public GameObject[] mobs;
 	public int timerKillSee, nameMob, countMobs;
-	public float timerKill = -1;
+	public float timerKill = 50;
 	public int maxCounts = 10, mobsSpawner = 1, levelBobs = 1;
 
 	public int prizeCoin, prizeEv, levelPrize;
@@ -101,8 +101,8 @@ public class BossSpawn : MonoBehaviour
 		number = PlayerPrefs.GetInt("number", number);
 		countMobs = PlayerPrefs.GetInt("countMobs", countMobs);
 		maxCounts = PlayerPrefs.GetInt("maxCounts", maxCounts); ;
-		// The field default of -1 puts the timer inside the timeout band at the end of Update.
-		// Without a saved value, the enemy's NowHp is forced to 0 from the first frame.
+		// The field default of 50 is the value set whenever no boss fight runs, so the countdown
+		// stays frozen on a first run until a boss fight sets it.
 		timerKill = PlayerPrefs.GetFloat("timerKill", timerKill);
 		levelBobs = PlayerPrefs.GetInt("levelBobs", levelBobs);
 		mobsSpawner = PlayerPrefs.GetInt("mobsSpawner", mobsSpawner);
