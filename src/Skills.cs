@@ -76,11 +76,11 @@ public class Skills : MonoBehaviour
 
     public float timerSkillOne = 5f;
 
-    public float timerSkillTwo = 5f;
+    public float timerSkillTwo = 6f;
 
     public float timerSkillThree = 11f;
 
-    public float timerSkillFour;
+    public float timerSkillFour = 10f;
 
     public int powerSkillOne = 10;
 
