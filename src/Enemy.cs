@@ -32,16 +32,12 @@ public class Enemy : MonoBehaviour
             help2.score += help2.myDamage * help2.xDamage * help2.myKritRate;
             
         }
-        // This test ignores the skill multiplier and uses >=, so a roll equal to myKritChance runs
-        // both branches and the plain damage overwrites totalDamage after the crit score was
-        // already added.
-        if(numberOf >= help2.myKritChance)
+        // A roll that failed the crit test is a plain hit.
+        else
         {
             help2.totalDamage = help2.myDamage * help2.xDamage;
             help2.score += help2.myDamage * help2.xDamage;
         }
-        // totalDamage keeps its previous value when neither branch above runs, so the prior hit's
-        // damage is applied again.
         help1.NowHp -= help2.totalDamage;
         // The two conditions overlap when HP equals the damage, paying coins twice; otherwise
         // exactly one pays, so coins equal x2 times the damage.
