@@ -65,9 +65,11 @@ public static class Scenes
         FillScene();
     }
 
+    /// <summary>A hidden panel; like a Unity UI panel it has an Image, so the screen shows it while open.</summary>
     static GameObject Panel(string name)
     {
         var panel = new GameObject(name);
+        panel.AddComponent<Image>();
         panel.SetActive(false);
         return panel;
     }

@@ -12,8 +12,8 @@ public class FightTests
     [Fact]
     public void ATapFiresAFlashAndTheBulletOfItsRowThatHitsTheEnemy()
     {
-        Play.Start();
-        Play.Do("wait 8", "AttackButton");
+        Play.Game();
+        Play.Do("AttackButton");
         var flash = Assert.Single(Spawned("PS"));
         var bullet = Assert.Single(Spawned("BS"));
         Assert.Equal(flash.name.Substring(2), bullet.name.Substring(2));
@@ -32,8 +32,7 @@ public class FightTests
     [Fact]
     public void TheAutoAttackLaunchesABallOfItsFamilyEveryIntervalThatHitsTheEnemy()
     {
-        Play.Start();
-        Play.Do("wait 8");
+        Play.Game();
         Assert.Equal("10", Play.Label("intervalT"));
         Play.Do("wait 8.5");
         Assert.Empty(Spawned("A_Attack"));
@@ -48,8 +47,8 @@ public class FightTests
     [Fact]
     public void WhileTheCritChanceTimesSkillThreeCoversEveryRollEveryHitIsACrit()
     {
-        Play.Start();
-        Play.Do("wait 8", "SkillThreeGo", "wait 0.1");
+        Play.Game();
+        Play.Do("SkillThreeGo", "wait 0.1");
         Hero.myKritChance = 50;
         Hero.myKritRate = 3;
         for (int tap = 0; tap < 10; tap++) Play.Do("AttackButton", "wait 0.5");

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -15,6 +16,13 @@ public static class Play
         return save;
     }
 
+    /// <summary>A new game past the intro, on scene "1".</summary>
+    public static void Game()
+    {
+        Start();
+        Do("wait 8");
+    }
+
     public static void Do(params string[] commands)
     {
         foreach (var command in commands) Session.Run(command);
@@ -23,4 +31,7 @@ public static class Play
     public static T Get<T>(string name) => GameObject.Find(name).GetComponent<T>();
 
     public static string Label(string name) => Get<Text>(name).text;
+
+    /// <summary>How many copies of the prefab were spawned since the start.</summary>
+    public static int Spawned(string prefab) => PlayerLoop.Spawned.Count(o => o.name == prefab + "(Clone)");
 }

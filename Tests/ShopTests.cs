@@ -7,13 +7,11 @@ public class ShopTests
     static Iam Hero => Play.Get<Iam>("MyHero");
     static Upgrade Shop => Play.Get<Upgrade>("MyHero");
 
-    static int Spawned(string name) => PlayerLoop.Spawned.Count(o => o.name == name + "(Clone)");
-    static int Notices => Enumerable.Range(1, 5).Sum(i => Spawned("noMoney" + i));
+    static int Notices => Enumerable.Range(1, 5).Sum(i => Play.Spawned("noMoney" + i));
 
     static void OpenShop(int money)
     {
-        Play.Start();
-        Play.Do("wait 8");
+        Play.Game();
         Hero.money = money;
     }
 
@@ -109,7 +107,7 @@ public class ShopTests
         for (int level = 1; level < 10; level++) Play.Do("UpgradeRate");
         var money = Hero.money;
         Play.Do("UpgradeRate");
-        Assert.Equal(1, Spawned("maxLevel"));
+        Assert.Equal(1, Play.Spawned("maxLevel"));
         Assert.Equal(10, Hero.myKritRate);
         Assert.Equal(money, Hero.money);
     }

@@ -9,32 +9,25 @@ public class SkillTests
     static Skills Skills => Play.Get<Skills>("MyHero");
     static BossHp Hp => Play.Get<BossHp>("HpSlider");
 
-    static int Spawned(string name) => PlayerLoop.Spawned.Count(o => o.name == name + "(Clone)");
-
-    static void StartGame()
-    {
-        Play.Start();
-        Play.Do("wait 8");
-    }
 
     [Fact]
     public void SkillOneOpensAPortalAndThreeBallsHitOnItsFiftySecondCooldown()
     {
-        StartGame();
+        Play.Game();
         Play.Do("SkillOneGo");
-        Assert.Equal(1, Spawned("SkillPortal"));
+        Assert.Equal(1, Play.Spawned("SkillPortal"));
         Assert.Equal("49", Play.Label("SkillTimerOneT"));
         Assert.Equal(1f, Play.Get<Slider>("SkillOneSlider").value, 2);
         Play.Do("wait 1.1");
-        Assert.Equal(1, Spawned("SkillBall"));
+        Assert.Equal(1, Play.Spawned("SkillBall"));
         Play.Do("wait 0.7");
-        Assert.Equal(2, Spawned("SkillBall"));
+        Assert.Equal(2, Play.Spawned("SkillBall"));
         Play.Do("wait 0.7");
-        Assert.Equal(3, Spawned("SkillBall"));
+        Assert.Equal(3, Play.Spawned("SkillBall"));
         Play.Do("wait 0.5");
         Assert.Equal(100 - 3 * 10, Hp.NowHp);
         Play.Do("SkillOneGo");
-        Assert.Equal(1, Spawned("SkillPortal"));
+        Assert.Equal(1, Play.Spawned("SkillPortal"));
         Assert.Equal("46", Play.Label("SkillTimerOneT"));
     }
 
@@ -44,19 +37,19 @@ public class SkillTests
         Play.Start();
         PlayerPrefs.SetInt("skillLevelTwo", 5);
         Play.Do("wait 8");
-        Assert.Equal(0, Spawned("BS21"));
+        Assert.Equal(0, Play.Spawned("BS21"));
         Hp.NowHp = Hp.MaxHp = 100000;
         Play.Do("SkillTwoGo");
         var volleys = new List<float>();
         for (int frame = 0; frame < 180; frame++)
         {
-            if (Spawned("BS21") > volleys.Count) volleys.Add(Skills.timerSkillTwo);
+            if (Play.Spawned("BS21") > volleys.Count) volleys.Add(Skills.timerSkillTwo);
             Play.Do("wait 0");
         }
         Assert.Equal(20, volleys.Count);
         Assert.All(volleys.Zip(volleys.Skip(1), (a, b) => b - a), gap => Assert.Equal(0.3f, gap, 3));
-        Assert.Equal(20, Spawned("PS10"));
-        Assert.Equal(20, Spawned("BS30"));
+        Assert.Equal(20, Play.Spawned("PS10"));
+        Assert.Equal(20, Play.Spawned("BS30"));
         Assert.Equal(100000 - 20 * 10, Hp.NowHp);
         Assert.Equal("96", Play.Label("SkillTimerTwoT"));
     }
@@ -64,7 +57,7 @@ public class SkillTests
     [Fact]
     public void SkillThreeMultipliesTheCritChanceForTenSeconds()
     {
-        StartGame();
+        Play.Game();
         Play.Do("SkillThreeGo", "wait 0.1");
         Assert.Equal(1, Play.Get<Animator>("Skill3Anim").integers["Go3"]);
         Assert.Equal("0.2", Play.Label("chanceT"));
@@ -78,25 +71,25 @@ public class SkillTests
     [Fact]
     public void SkillFourSweepsOnlyWhenUsedAtOnceAndAfterSixSeconds()
     {
-        StartGame();
-        Assert.Equal(0, Spawned("skillFour1") + Spawned("skillFour2"));
+        Play.Game();
+        Assert.Equal(0, Play.Spawned("skillFour1") + Play.Spawned("skillFour2"));
         Hp.NowHp = Hp.MaxHp = 100000;
         Play.Do("SkillFourGo");
-        Assert.Equal(1, Spawned("skillFour1"));
+        Assert.Equal(1, Play.Spawned("skillFour1"));
         Assert.Equal("199", Play.Label("SkillTimerFourT"));
         Play.Do("wait 1");
         Assert.Equal(100000 - 200, Hp.NowHp);
         Play.Do("wait 4.8");
-        Assert.Equal(0, Spawned("skillFour2"));
+        Assert.Equal(0, Play.Spawned("skillFour2"));
         Play.Do("wait 0.7");
-        Assert.Equal(1, Spawned("skillFour2"));
+        Assert.Equal(1, Play.Spawned("skillFour2"));
         Assert.Equal(100000 - 2 * 200, Hp.NowHp);
     }
 
     [Fact]
     public void ReloadSpendsAnItemToCutLongCooldownsToTenAtMostOnceASecond()
     {
-        StartGame();
+        Play.Game();
         var button = Play.Get<Animator>("ButtonR");
         Play.Do("Reload");
         Assert.Equal("Off", button.trigger);
@@ -127,10 +120,10 @@ public class SkillTests
     [Fact]
     public void SkillUpgradesSpendEvAlongTheLadderAndShowNoticesOtherwise()
     {
-        StartGame();
+        Play.Game();
         var iam = Play.Get<Iam>("MyHero");
         Play.Do("UpgradeOneS");
-        Assert.Equal(1, Enumerable.Range(1, 5).Sum(i => Spawned("noMoney" + i)));
+        Assert.Equal(1, Enumerable.Range(1, 5).Sum(i => Play.Spawned("noMoney" + i)));
         Assert.Equal("1", Play.Label("lev1T"));
 
         iam.ev = 1000;
@@ -156,14 +149,14 @@ public class SkillTests
         iam.ev = 3000;
         Play.Do("wait 1", "UpgradeFourS", "wait 1", "UpgradeFourS");
         Assert.Equal(0, iam.ev);
-        Assert.Equal(1, Spawned("maxLevel"));
+        Assert.Equal(1, Play.Spawned("maxLevel"));
         Assert.Equal("5", Play.Label("lev4T"));
     }
 
     [Fact]
     public void DoubleCoinsDoubleHitCoinsAndPrizesWhileTheTimerRuns()
     {
-        StartGame();
+        Play.Game();
         var iam = Play.Get<Iam>("MyHero");
         Skills.timerx2 = 5;
         Play.Do("wait 0.1");

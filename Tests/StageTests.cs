@@ -18,8 +18,7 @@ public class StageTests
 
     static void OpenBossFight()
     {
-        Play.Start();
-        Play.Do("wait 8");
+        Play.Game();
         Spawn.countMobs = 9;
         Kill(100);
     }
@@ -27,8 +26,8 @@ public class StageTests
     [Fact]
     public void FirstRunOpensOnAFullHpStageOneMob()
     {
-        Play.Start();
-        Play.Do("wait 8", "wait 1");
+        Play.Game();
+        Play.Do("wait 1");
         Assert.Equal("Rat 1 Level", Play.Label("nameBoss"));
         Assert.Equal("100", Play.Label("HpNowT"));
         Assert.Equal(1f, Play.Get<Slider>("HpSlider").value);
@@ -40,8 +39,7 @@ public class StageTests
     [Fact]
     public void KillingAMobCountsItSpawnsTheNextAndPaysThePrizeOnce()
     {
-        Play.Start();
-        Play.Do("wait 8");
+        Play.Game();
         Play.Get<Iam>("MyHero").myDamage = 100;
         Play.Do("AttackButton");
         var coin = Play.Get<Animator>("Coin+");
@@ -57,7 +55,7 @@ public class StageTests
         Assert.True(prizeShown);
         Assert.Equal("1 /", Play.Label("nowCountT"));
         Assert.Equal("100", Play.Label("HpNowT"));
-        Assert.Equal(2, PlayerLoop.Spawned.Count(o => o.name == "mobs[0](Clone)"));
+        Assert.Equal(2, Play.Spawned("mobs[0]"));
         Assert.Equal(100 + 10, Play.Get<Iam>("MyHero").money);
         Assert.Equal(1, Play.Get<Iam>("MyHero").ev);
     }
@@ -75,7 +73,7 @@ public class StageTests
         Assert.Equal(3, Spawn.number);
         Assert.Equal(2, Spawn.levelBobs);
         Assert.Equal(items + 1, Play.Get<Skills>("MyHero").itemReload);
-        Assert.Contains(PlayerLoop.Spawned, o => o.name == "VIC(Clone)");
+        Assert.Equal(1, Play.Spawned("VIC"));
         Assert.Equal("Rat 2 Level", Play.Label("nameBoss"));
         Assert.Equal("150", Play.Label("HpNowT"));
         Assert.Equal("0 /", Play.Label("nowCountT"));
@@ -87,7 +85,7 @@ public class StageTests
     {
         OpenBossFight();
         Play.Do("wait 31");
-        Assert.Contains(PlayerLoop.Spawned, o => o.name == "DEF(Clone)");
+        Assert.Equal(1, Play.Spawned("DEF"));
         Assert.Equal(1, Spawn.number);
         Assert.Equal("Rat 1 Level", Play.Label("nameBoss"));
         Assert.Equal("100", Play.Label("HpNowT"));
