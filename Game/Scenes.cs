@@ -10,8 +10,8 @@ using UnityEngine.UI;
 /// </summary>
 public static class Scenes
 {
-    /// <summary>Where every enemy stands; shots start at the hero, at the origin, and fly along +x.</summary>
-    static readonly Vector3 EnemyPlace = new Vector3(3f, 0f, 0f);
+    /// <summary>Enemies stand at the origin; shots and sweeps start at the hero, three units off, and fly at them.</summary>
+    static readonly Vector3 HeroPlace = new Vector3(-3f, 0f, 0f);
     static readonly Vector2 TowardEnemy = new Vector2(1f, 0f);
 
     public static void Register()
@@ -85,6 +85,7 @@ public static class Scenes
     static GameObject Shot(string name, string tag)
     {
         var shot = Acting(name, tag);
+        shot.transform.position = HeroPlace;
         Fill(shot.AddComponent<DestroyShot>()).dir = TowardEnemy;
         return shot;
     }
@@ -92,6 +93,7 @@ public static class Scenes
     static GameObject Sweep(string name)
     {
         var sweep = Acting(name, "SkillFour");
+        sweep.transform.position = HeroPlace;
         var moove = sweep.AddComponent<Moove>();
         moove.dir = TowardEnemy;
         moove.speed = 10f;
@@ -101,7 +103,6 @@ public static class Scenes
     static GameObject Enemy(string name)
     {
         var enemy = Acting(name, "Bosses");
-        enemy.transform.position = EnemyPlace;
         enemy.AddComponent<Animator>();
         Fill(enemy.AddComponent<Enemy>());
         return enemy;
