@@ -34,4 +34,7 @@ public static class Play
 
     /// <summary>How many copies of the prefab were spawned since the start.</summary>
     public static int Spawned(string prefab) => PlayerLoop.Spawned.Count(o => o.name == prefab + "(Clone)");
+
+    /// <summary>The copies spawned since the start from every prefab whose name begins so.</summary>
+    public static GameObject[] SpawnedFrom(string prefix) => PlayerLoop.Spawned.Where(o => o.name.StartsWith(prefix)).ToArray();
 }

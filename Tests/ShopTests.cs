@@ -81,7 +81,7 @@ public class ShopTests
         Assert.Equal("    1", Play.Label("pointUIT"));
         Assert.Equal("GoUp", Play.Get<Animator>("UpPointerInterval").trigger);
         Play.Do("wait 4.5");
-        Assert.Equal(1, PlayerLoop.Spawned.Count(o => o.name.StartsWith("A_Attack")));
+        Assert.Single(Play.SpawnedFrom("A_Attack"));
     }
 
     [Fact]
@@ -123,7 +123,7 @@ public class ShopTests
         Assert.Equal(315 - 110, Hero.ev);
         Assert.Equal(1, Play.Get<Animator>("VisualBullet").integers["UpB"]);
         Play.Do("AttackButton");
-        var bullet = Assert.Single(PlayerLoop.Spawned, o => o.name.StartsWith("BS"));
+        var bullet = Assert.Single(Play.SpawnedFrom("BS"));
         Assert.InRange(int.Parse(bullet.name.Substring(2).Replace("(Clone)", "")), 11, 20);
 
         Play.Do("wait 0.5", "EvHero");
