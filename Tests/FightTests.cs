@@ -43,6 +43,20 @@ public class FightTests
     }
 
     [Fact]
+    public void AnAutoAttackBallThatMissesIsGoneTwoSecondsAfterItsLaunch()
+    {
+        Play.Game();
+        foreach (var enemy in PlayerLoop.Scene.Where(o => o.CompareTag("Bosses"))) enemy.transform.position = new Vector3(0f, 10f, 0f);
+        Play.Do("wait 9.5");
+        var ball = Assert.Single(Play.SpawnedFrom("Ball"));
+        Play.Do("wait 1");
+        Assert.Contains(ball, PlayerLoop.Scene);
+        Play.Do("wait 1.5");
+        Assert.DoesNotContain(ball, PlayerLoop.Scene);
+        Assert.Equal(100, Hp.NowHp);
+    }
+
+    [Fact]
     public void WhileTheCritChanceTimesSkillThreeCoversEveryRollEveryHitIsACrit()
     {
         Play.Game();

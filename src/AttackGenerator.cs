@@ -139,91 +139,91 @@ public class AttackGenerator : MonoBehaviour
             {
                 GameObject dropSpawn1 = Instantiate(BallOne1).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 2)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne2).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 3)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne3).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 4)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne4).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 5)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne5).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 6)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne6).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 7)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne7).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 8)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne8).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 9)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne9).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 10)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne10).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 11)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne11).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 12)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne12).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 13)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne13).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 14)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne14).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 15)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne15).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
         }
 
@@ -237,91 +237,91 @@ public class AttackGenerator : MonoBehaviour
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo1).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 2)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo2).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 3)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo3).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 4)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo4).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 5)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo5).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 6)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo6).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 7)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo7).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 8)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo8).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 9)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo9).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 10)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo10).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 11)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo11).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 12)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo12).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 13)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo13).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 14)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo14).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 15)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo15).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
         }
 
@@ -334,91 +334,91 @@ public class AttackGenerator : MonoBehaviour
             {
                 GameObject dropSpawn1 = Instantiate(BallThree1).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 2)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree2).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 3)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree3).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 4)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree4).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 5)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree5).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 6)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree6).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 7)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree7).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 8)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree8).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 9)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree9).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 10)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree10).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 11)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree11).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 12)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree12).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 13)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree13).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 14)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree14).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
             if (help81.bulletLevel == 15)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree15).gameObject;
 
-                Destroy(dropSpawn, 2f);
+                Destroy(dropSpawn1, 2f);
             }
         }
     }
