@@ -39,13 +39,12 @@ public class Enemy : MonoBehaviour
             help2.score += help2.myDamage * help2.xDamage;
         }
         help1.NowHp -= help2.totalDamage;
-        // The two conditions overlap when HP equals the damage, paying coins twice; otherwise
-        // exactly one pays, so coins equal x2 times the damage.
+        // Exactly one of the two branches pays, so coins equal x2 times the damage.
         if (help1.NowHp >= help2.totalDamage)
         {
             help2.money += help2.x2 * help2.totalDamage;
         }
-        if (help1.NowHp <= help2.totalDamage)
+        else if (help1.NowHp <= help2.totalDamage)
         {
             help2.money += help2.x2 * help2.totalDamage;
         }
