@@ -51,9 +51,9 @@ public class Iam : MonoBehaviour
         {
             money = 2000000000;
         }
-        // Score shows only at stage 102 and the record from 101 on; the blanking lines after these
+        // Score shows from stage 102 on and the record from 101 on; the blanking lines after these
         // clear both below those stages, and at 101 they also clear the score.
-        if(help3.number == 102) { scoreT.text = $"Score: {score/1000}".ToString(); }
+        if(help3.number >= 102) { scoreT.text = $"Score: {score/1000}".ToString(); }
         if(help3.number >= 101) { recordT.text = "Record: " + record.ToString(); }
 
         if(help3.number <= 101) { scoreT.text = $"".ToString(); }
