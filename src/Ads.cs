@@ -65,7 +65,7 @@ public class Ads : MonoBehaviour
         // prompt shows instead.
         if (timerAdsEv <= 1)
         {
-            adsT.text = "".ToString();
+            adsT.text = "";
         }
 
         // The lower bound excludes negative values; a cooldown that ends slightly below zero still

@@ -3,7 +3,6 @@ using System;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 public class Attack : MonoBehaviour {
 

@@ -140,20 +140,20 @@ public class BossSpawn : MonoBehaviour
 
 		// The reward texts are cleared every frame and refilled only inside the timerPlus window
 		// below, so they disappear as soon as the window passes.
-		plusCoinT.text = "" + "";
-		plusEv.text = "" + "";
+		plusCoinT.text = "";
+		plusEv.text = "";
 
 		// The countdown is shown only strictly between 0 and 30 seconds. When timerKill is from 30
 		// up to 31, neither branch runs and the text keeps whatever it last showed.
 		if (timerKill > 0 && timerKill < 30)
 		{ timerKillT.text = "" + timerKillSee; }
 		else if (timerKill <= 0 || timerKill >= 31)
-		{ timerKillT.text = "" + ""; }
+		{ timerKillT.text = ""; }
 
 		// The kill counter and the countdown are mutually exclusive. The same 30 to 31 gap leaves
 		// both counter texts unchanged.
 		if (timerKill > 0 && timerKill < 30)
-		{ nowCountT.text = "" + ""; maxCountT.text = "" + ""; }
+		{ nowCountT.text = ""; maxCountT.text = ""; }
 		else if (timerKill <= 0 || timerKill >= 31)
 		{ nowCountT.text = "" + countMobs + " /"; maxCountT.text = " " + maxCounts; }
 

@@ -53,18 +53,18 @@ public class Iam : MonoBehaviour
         }
         // Score shows from stage 102 on and the record from 101 on; the blanking lines after these
         // clear both below those stages, and at 101 they also clear the score.
-        if(help3.number >= 102) { scoreT.text = $"Score: {score/1000}".ToString(); }
+        if(help3.number >= 102) { scoreT.text = $"Score: {score/1000}"; }
         if(help3.number >= 101) { recordT.text = "Record: " + record.ToString(); }
 
-        if(help3.number <= 101) { scoreT.text = $"".ToString(); }
-        if(help3.number < 101) { recordT.text = $"".ToString(); }
+        if(help3.number <= 101) { scoreT.text = ""; }
+        if(help3.number < 101) { recordT.text = ""; }
         damageT.text = myDamage.ToString();
         chanceT.text = (myKritChance * help777.powerSkillThree).ToString();
         rateT.text = myKritRate.ToString();
         moneyT.text = money.ToString();
         evT.text = ev.ToString();
         xDamageT.text = xDamage.ToString();
-        finalDamageT.text = ("( " + myDamage * xDamage + $" )").ToString();
+        finalDamageT.text = "( " + myDamage * xDamage + " )";
         PlayerPrefs.SetInt("money", money);
         PlayerPrefs.SetInt("ev", ev);
         PlayerPrefs.SetInt("myKritRate", myKritRate);

@@ -200,51 +200,51 @@ public class Skills : MonoBehaviour
         // place.
         if (this.skillLevelTwo == 0)
         {
-            this.pow2T.text = "1".ToString();
+            this.pow2T.text = "1";
         }
         if (this.skillLevelTwo == 1)
         {
-            this.pow2T.text = "x50".ToString();
+            this.pow2T.text = "x50";
         }
         if (this.skillLevelTwo == 2)
         {
-            this.pow2T.text = "x60".ToString();
+            this.pow2T.text = "x60";
         }
         if (this.skillLevelTwo == 3)
         {
-            this.pow2T.text = "x80".ToString();
+            this.pow2T.text = "x80";
         }
         if (this.skillLevelTwo == 4)
         {
-            this.pow2T.text = "x100".ToString();
+            this.pow2T.text = "x100";
         }
         if (this.skillLevelTwo == 5)
         {
-            this.pow2T.text = "x200".ToString();
+            this.pow2T.text = "x200";
         }
         if (this.skillLevelThree == 0)
         {
-            this.pow3T.text = "X1".ToString();
+            this.pow3T.text = "X1";
         }
         if (this.skillLevelThree == 1)
         {
-            this.pow3T.text = "X2".ToString();
+            this.pow3T.text = "X2";
         }
         if (this.skillLevelThree == 2)
         {
-            this.pow3T.text = "X3".ToString();
+            this.pow3T.text = "X3";
         }
         if (this.skillLevelThree == 3)
         {
-            this.pow3T.text = "X4".ToString();
+            this.pow3T.text = "X4";
         }
         if (this.skillLevelThree == 4)
         {
-            this.pow3T.text = "X5".ToString();
+            this.pow3T.text = "X5";
         }
         if (this.skillLevelThree == 5)
         {
-            this.pow3T.text = "X6".ToString();
+            this.pow3T.text = "X6";
         }
         // The clamp runs before this frame's subtraction at line 264, so timerx2 can sit slightly
         // below zero between frames. Every check on it uses <= 0, so that small remainder still
@@ -309,7 +309,7 @@ public class Skills : MonoBehaviour
         // A finished cooldown shows an empty label instead of 0 or a negative number.
         if (this.stopTimerSkillOne <= 0f)
         {
-            this.SkillTimerOneT.text = string.Empty.ToString();
+            this.SkillTimerOneT.text = string.Empty;
         }
         else
         {
@@ -317,7 +317,7 @@ public class Skills : MonoBehaviour
         }
         if (this.stopTimerSkillTwo <= 0f)
         {
-            this.SkillTimerTwoT.text = string.Empty.ToString();
+            this.SkillTimerTwoT.text = string.Empty;
         }
         else
         {
@@ -325,7 +325,7 @@ public class Skills : MonoBehaviour
         }
         if (this.stopTimerSkillThree <= 0f)
         {
-            this.SkillTimerThreeT.text = string.Empty.ToString();
+            this.SkillTimerThreeT.text = string.Empty;
         }
         else
         {
@@ -333,7 +333,7 @@ public class Skills : MonoBehaviour
         }
         if (this.stopTimerSkillFour <= 0f)
         {
-            this.SkillTimerFourT.text = string.Empty.ToString();
+            this.SkillTimerFourT.text = string.Empty;
         }
         else
         {

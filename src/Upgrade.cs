@@ -34,8 +34,8 @@ public class Upgrade : MonoBehaviour {
     private int pointUR = 1;//Прибавка к криту
     private float pointUI = 5f;//Прибавка чтобы уменьшить интервал
 
-    public UnityEngine.UI.Text costUDT, costUCT, costURT, costUIT, levelUDT, levelUCT, levelURT, levelUIT, pointUDT, pointUCT, pointURT, pointUIT;//Для выевода
-    public UnityEngine.UI.Text costBulletT, costHeroT;
+    public Text costUDT, costUCT, costURT, costUIT, levelUDT, levelUCT, levelURT, levelUIT, pointUDT, pointUCT, pointURT, pointUIT;//Для выевода
+    public Text costBulletT, costHeroT;
 
     public Iam help4;//доступ к стартовым параметрам
     public AttackGenerator help5;//доступ к стартовым параметрам
@@ -213,18 +213,18 @@ public class Upgrade : MonoBehaviour {
     /// </summary>
     void Update () {//Обновление данных на дисплее
 		// The damage cap shown is text only. The damage upgrade itself has no upper level.
-		levelUDT.text = "LVL  "+levelUD + " / " + "999".ToString();
+		levelUDT.text = "LVL  "+levelUD + " / " + "999";
 		costUDT.text = "    " + costUD.ToString();//Стоимость улучшения
         pointUDT.text = "    " + pointUD.ToString();//На сколько улучшается
-        levelURT.text = "LVL  " + levelUR + " / " + "10".ToString();
+        levelURT.text = "LVL  " + levelUR + " / " + "10";
         costURT.text = "    " + costUR.ToString();//Стоимость улучшения
         pointURT.text = "    " + pointUR.ToString();//На сколько улучшается
-        levelUCT.text = "LVL  " + levelUC + " / " + "30".ToString();
+        levelUCT.text = "LVL  " + levelUC + " / " + "30";
         costUCT.text = "    " + costUC.ToString();//Стоимость улучшения
         // pointUC and pointUI are floats, so ToString prints whatever digits the float carries.
         // The level-24 override below handles one such case.
         pointUCT.text = "    " + pointUC.ToString();//На сколько улучшается
-        levelUIT.text = "LVL  " + levelUI + " / " + "30".ToString();
+        levelUIT.text = "LVL  " + levelUI + " / " + "30";
         costUIT.text = "    " + costUI.ToString();//Стоимость улучшения
         pointUIT.text = "    " + pointUI.ToString();//На сколько улучшается
 
@@ -257,7 +257,7 @@ public class Upgrade : MonoBehaviour {
         // overwritten within the same frame.
         if (levelUI == 24)//Что бы цеифра не убегала
 		{
-			pointUIT.text = "    0.1".ToString();//На сколько улучшается
+			pointUIT.text = "    0.1";//На сколько улучшается
 		}
         costBulletT.text = costBullet.ToString();
         costHeroT.text = costHero.ToString();
