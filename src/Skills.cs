@@ -154,7 +154,7 @@ public class Skills : MonoBehaviour
         this.stopTimerSkillOne = PlayerPrefs.GetFloat("stopTimerSkillOne", this.stopTimerSkillOne);
         this.stopTimerSkillTwo = PlayerPrefs.GetFloat("stopTimerSkillTwo", this.stopTimerSkillTwo);
         this.stopTimerSkillThree = PlayerPrefs.GetFloat("stopTimerSkillThree", this.stopTimerSkillThree);
-        // This key starts with a space, unlike the other keys. The save at line 176 uses the same
+        // This key starts with a space, unlike the other keys. The save in Update uses the same
         // string, so the two must be changed together or the saved cooldown will no longer load.
         this.stopTimerSkillFour = PlayerPrefs.GetFloat(" stopTimerSkillFour", this.stopTimerSkillFour);
         // Loaded power values for skills one, three and four are overwritten on the first Update
@@ -246,7 +246,7 @@ public class Skills : MonoBehaviour
         {
             this.pow3T.text = "X6";
         }
-        // The clamp runs before this frame's subtraction at line 264, so timerx2 can sit slightly
+        // The clamp runs before this frame's subtraction further down, so timerx2 can sit slightly
         // below zero between frames. Every check on it uses <= 0, so that small remainder still
         // counts as expired.
         if (this.timerx2 <= 0f)
@@ -345,17 +345,17 @@ public class Skills : MonoBehaviour
         // wide, so it relies on frames being shorter than that.
         if (this.timerSkillOne >= 1.02f && this.timerSkillOne <= 1.12f)
         {
-            GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(this.SkillBall).gameObject;
+            Instantiate(this.SkillBall);
             this.timerSkillOne = 1.25f;
         }
         if (this.timerSkillOne >= 1.72f && this.timerSkillOne <= 1.82f)
         {
-            GameObject gameObject2 = UnityEngine.Object.Instantiate<GameObject>(this.SkillBall).gameObject;
+            Instantiate(this.SkillBall);
             this.timerSkillOne = 1.95f;
         }
         if (this.timerSkillOne >= 2.42f && this.timerSkillOne <= 2.52f)
         {
-            GameObject gameObject3 = UnityEngine.Object.Instantiate<GameObject>(this.SkillBall).gameObject;
+            Instantiate(this.SkillBall);
             // At 3 the timer is past every window, so no further balls spawn until the next use.
             this.timerSkillOne = 3f;
         }
@@ -402,18 +402,18 @@ public class Skills : MonoBehaviour
         // 0.2 keeps it from spawning again.
         if (this.timerSkillFour >= 0f && this.timerSkillFour <= 0.1f)
         {
-            GameObject obj = UnityEngine.Object.Instantiate<GameObject>(this.skillFour1).gameObject;
+            GameObject obj = Instantiate(this.skillFour1);
             // The first effect lives 6 seconds, which lines up with the second effect's window at
             // 6.1 seconds.
-            UnityEngine.Object.Destroy(obj, 6f);
+            Destroy(obj, 6f);
             this.timerSkillFour = 0.2f;
         }
         // The second effect spawns once, then the timer jumps to 10. That is past both windows, so
         // skill four stays idle until it is used again.
         if (this.timerSkillFour >= 6.1 && this.timerSkillFour <= 6.2f)
         {
-            GameObject obj2 = UnityEngine.Object.Instantiate<GameObject>(this.skillFour2).gameObject;
-            UnityEngine.Object.Destroy(obj2, 5f);
+            GameObject obj = Instantiate(this.skillFour2);
+            Destroy(obj, 5f);
             this.timerSkillFour = 10f;
         }
         // Power for skill one is derived from its level on every frame: 1, 10, 20, 40, 70 and 100
@@ -526,8 +526,8 @@ public class Skills : MonoBehaviour
         if (this.skillLevelOne >= 1 && this.stopTimerSkillOne <= 0f)
         {
             this.stopTimerSkillOne = 50f;
-            GameObject obj = UnityEngine.Object.Instantiate<GameObject>(this.SkillPortal).gameObject;
-            UnityEngine.Object.Destroy(obj, 3.3f);
+            GameObject obj = Instantiate(this.SkillPortal);
+            Destroy(obj, 3.3f);
             // Restarting the effect timer at 0 arms the three ball spawns in Update.
             this.timerSkillOne = 0f;
         }
@@ -575,16 +575,15 @@ public class Skills : MonoBehaviour
             {
                 // Currency is taken at the old price, then the price for the next level is stored.
                 // Example: level 0 pays 320 by default, and the next purchase costs 250.
-                int num = this.skillLevelOne;
-                switch (num)
+                switch (this.skillLevelOne)
                 {
                     case 0:
                         {
                             this.skillLevelOne++;
                             this.helppi.ev -= this.costOneSkill;
                             this.costOneSkill = 250;
-                            GameObject obj = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -593,8 +592,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelOne++;
                             this.helppi.ev -= this.costOneSkill;
                             this.costOneSkill = 900;
-                            GameObject obj2 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj2, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -603,8 +602,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelOne++;
                             this.helppi.ev -= this.costOneSkill;
                             this.costOneSkill = 2800;
-                            GameObject obj3 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj3, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -613,8 +612,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelOne++;
                             this.helppi.ev -= this.costOneSkill;
                             this.costOneSkill = 5000;
-                            GameObject obj4 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj4, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -625,15 +624,15 @@ public class Skills : MonoBehaviour
                             // After reaching level 5 the price becomes 0, and it is saved like
                             // that.
                             this.costOneSkill = 0;
-                            GameObject obj5 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj5, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
-                            GameObject obj6 = UnityEngine.Object.Instantiate<GameObject>(this.maxLevel).gameObject;
-                            UnityEngine.Object.Destroy(obj6, 1.2f);
+                            GameObject obj = Instantiate(this.maxLevel);
+                            Destroy(obj, 1.2f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -649,36 +648,36 @@ public class Skills : MonoBehaviour
 
                 if (num2 == 1)
                 {
-                    GameObject obj7 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney1).gameObject;
-                    UnityEngine.Object.Destroy(obj7, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney1);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
-                    GameObject obj8 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney2).gameObject;
-                    UnityEngine.Object.Destroy(obj8, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney2);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
-                    GameObject obj9 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney3).gameObject;
-                    UnityEngine.Object.Destroy(obj9, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney3);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
-                    GameObject obj10 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney4).gameObject;
-                    UnityEngine.Object.Destroy(obj10, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney4);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
-                    GameObject obj11 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney5).gameObject;
-                    UnityEngine.Object.Destroy(obj11, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney5);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
             }
@@ -695,16 +694,15 @@ public class Skills : MonoBehaviour
         {
             if (this.helppi.ev >= this.costTwoSkill)
             {
-                int num = this.skillLevelTwo;
-                switch (num)
+                switch (this.skillLevelTwo)
                 {
                     case 0:
                         {
                             this.skillLevelTwo++;
                             this.helppi.ev -= this.costTwoSkill;
                             this.costTwoSkill = 500;
-                            GameObject obj = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -713,8 +711,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelTwo++;
                             this.helppi.ev -= this.costTwoSkill;
                             this.costTwoSkill = 1500;
-                            GameObject obj2 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj2, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -723,8 +721,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelTwo++;
                             this.helppi.ev -= this.costTwoSkill;
                             this.costTwoSkill = 3500;
-                            GameObject obj3 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj3, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -733,8 +731,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelTwo++;
                             this.helppi.ev -= this.costTwoSkill;
                             this.costTwoSkill = 8000;
-                            GameObject obj4 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj4, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -743,15 +741,15 @@ public class Skills : MonoBehaviour
                             this.skillLevelTwo++;
                             this.helppi.ev -= this.costTwoSkill;
                             this.costTwoSkill = 0;
-                            GameObject obj5 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj5, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
-                            GameObject obj6 = UnityEngine.Object.Instantiate<GameObject>(this.maxLevel).gameObject;
-                            UnityEngine.Object.Destroy(obj6, 1.2f);
+                            GameObject obj = Instantiate(this.maxLevel);
+                            Destroy(obj, 1.2f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -765,36 +763,36 @@ public class Skills : MonoBehaviour
 
                 if (num2 == 1)
                 {
-                    GameObject obj7 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney1).gameObject;
-                    UnityEngine.Object.Destroy(obj7, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney1);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
-                    GameObject obj8 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney2).gameObject;
-                    UnityEngine.Object.Destroy(obj8, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney2);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
-                    GameObject obj9 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney3).gameObject;
-                    UnityEngine.Object.Destroy(obj9, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney3);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
-                    GameObject obj10 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney4).gameObject;
-                    UnityEngine.Object.Destroy(obj10, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney4);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
-                    GameObject obj11 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney5).gameObject;
-                    UnityEngine.Object.Destroy(obj11, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney5);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
             }
@@ -811,16 +809,15 @@ public class Skills : MonoBehaviour
         {
             if (this.helppi.ev >= this.costThreeSkill)
             {
-                int num = this.skillLevelThree;
-                switch (num)
+                switch (this.skillLevelThree)
                 {
                     case 0:
                         {
                             this.skillLevelThree++;
                             this.helppi.ev -= this.costThreeSkill;
                             this.costThreeSkill = 1500;
-                            GameObject obj = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -829,8 +826,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelThree++;
                             this.helppi.ev -= this.costThreeSkill;
                             this.costThreeSkill = 3200;
-                            GameObject obj2 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj2, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -839,8 +836,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelThree++;
                             this.helppi.ev -= this.costThreeSkill;
                             this.costThreeSkill = 5400;
-                            GameObject obj3 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj3, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -849,8 +846,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelThree++;
                             this.helppi.ev -= this.costThreeSkill;
                             this.costThreeSkill = 9500;
-                            GameObject obj4 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj4, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -859,15 +856,15 @@ public class Skills : MonoBehaviour
                             this.skillLevelThree++;
                             this.helppi.ev -= this.costThreeSkill;
                             this.costThreeSkill = 0;
-                            GameObject obj5 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj5, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
-                            GameObject obj6 = UnityEngine.Object.Instantiate<GameObject>(this.maxLevel).gameObject;
-                            UnityEngine.Object.Destroy(obj6, 1.2f);
+                            GameObject obj = Instantiate(this.maxLevel);
+                            Destroy(obj, 1.2f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -881,36 +878,36 @@ public class Skills : MonoBehaviour
 
                 if (num2 == 1)
                 {
-                    GameObject obj7 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney1).gameObject;
-                    UnityEngine.Object.Destroy(obj7, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney1);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
-                    GameObject obj8 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney2).gameObject;
-                    UnityEngine.Object.Destroy(obj8, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney2);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
-                    GameObject obj9 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney3).gameObject;
-                    UnityEngine.Object.Destroy(obj9, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney3);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
-                    GameObject obj10 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney4).gameObject;
-                    UnityEngine.Object.Destroy(obj10, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney4);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
-                    GameObject obj11 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney5).gameObject;
-                    UnityEngine.Object.Destroy(obj11, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney5);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
             }
@@ -927,16 +924,15 @@ public class Skills : MonoBehaviour
         {
             if (this.helppi.ev >= this.costFourSkill)
             {
-                int num = this.skillLevelFour;
-                switch (num)
+                switch (this.skillLevelFour)
                 {
                     case 0:
                         {
                             this.skillLevelFour++;
                             this.helppi.ev -= this.costFourSkill;
                             this.costFourSkill = 2200;
-                            GameObject obj = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -945,8 +941,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelFour++;
                             this.helppi.ev -= this.costFourSkill;
                             this.costFourSkill = 4500;
-                            GameObject obj2 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj2, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -955,8 +951,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelFour++;
                             this.helppi.ev -= this.costFourSkill;
                             this.costFourSkill = 7000;
-                            GameObject obj3 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj3, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -965,8 +961,8 @@ public class Skills : MonoBehaviour
                             this.skillLevelFour++;
                             this.helppi.ev -= this.costFourSkill;
                             this.costFourSkill = 12000;
-                            GameObject obj4 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj4, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -975,15 +971,15 @@ public class Skills : MonoBehaviour
                             this.skillLevelFour++;
                             this.helppi.ev -= this.costFourSkill;
                             this.costFourSkill = 0;
-                            GameObject obj5 = UnityEngine.Object.Instantiate<GameObject>(this.evAnima).gameObject;
-                            UnityEngine.Object.Destroy(obj5, 0.4f);
+                            GameObject obj = Instantiate(this.evAnima);
+                            Destroy(obj, 0.4f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
-                            GameObject obj6 = UnityEngine.Object.Instantiate<GameObject>(this.maxLevel).gameObject;
-                            UnityEngine.Object.Destroy(obj6, 1.2f);
+                            GameObject obj = Instantiate(this.maxLevel);
+                            Destroy(obj, 1.2f);
                             this.helppy.DefendForIdiot = 0f;
                             break;
                         }
@@ -997,36 +993,36 @@ public class Skills : MonoBehaviour
 
                 if (num2 == 1)
                 {
-                    GameObject obj7 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney1).gameObject;
-                    UnityEngine.Object.Destroy(obj7, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney1);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
-                    GameObject obj8 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney2).gameObject;
-                    UnityEngine.Object.Destroy(obj8, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney2);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
-                    GameObject obj9 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney3).gameObject;
-                    UnityEngine.Object.Destroy(obj9, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney3);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
-                    GameObject obj10 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney4).gameObject;
-                    UnityEngine.Object.Destroy(obj10, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney4);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
-                    GameObject obj11 = UnityEngine.Object.Instantiate<GameObject>(this.noMoney5).gameObject;
-                    UnityEngine.Object.Destroy(obj11, 1.2f);
+                    GameObject obj = Instantiate(this.noMoney5);
+                    Destroy(obj, 1.2f);
                     this.helppy.DefendForIdiot = 0f;
                 }
             }
