@@ -69,10 +69,10 @@ public class AdsAndProgressTests
     public void ASkippedOrFailedAdGrantsNothingAndLeavesTheOfferOpen()
     {
         Play.Game();
-        Ads.GivwEv1andShow(ShowResult.Skipped);
-        Ads.GivwEv2andShow(ShowResult.Failed);
-        Ads.GivwEv3andShow(ShowResult.Skipped);
-        Ads.GivwEv4andShow(ShowResult.Failed);
+        Ads.GiveEv1AndShow(ShowResult.Skipped);
+        Ads.GiveEv2AndShow(ShowResult.Failed);
+        Ads.GiveEv3AndShow(ShowResult.Skipped);
+        Ads.GiveEv4AndShow(ShowResult.Failed);
         Ads.X2(ShowResult.Skipped);
         Assert.Equal(0, Hero.ev);
         Assert.Equal(1, Skills.itemReload);

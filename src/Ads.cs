@@ -4,14 +4,14 @@ using UnityEngine.Advertisements;
 
 public class Ads : MonoBehaviour
 {
-    public Animator help;
+    public Animator adsAlert;
     public int trueTimer;
     public float timerAdsEv;
     public float timerAdsX2;
     public int evPlus = 15;
-    public Iam help1;
-    public Skills help2;
-    public BossSpawn help3;
+    public Iam hero;
+    public Skills skills;
+    public BossSpawn bossSpawn;
 
     public Text adsT;
     public Text evT1;
@@ -25,25 +25,25 @@ public class Ads : MonoBehaviour
         // The field values serve only as defaults when nothing has been saved yet.
         timerAdsEv = PlayerPrefs.GetFloat("timerAdsEv", timerAdsEv);
         timerAdsX2 = PlayerPrefs.GetFloat("timerAdsX2", timerAdsX2);
-        help = GameObject.Find("!!!").GetComponent<Animator>();
-        help1 = GameObject.Find("MyHero").GetComponent<Iam>();
-        help2 = GameObject.Find("MyHero").GetComponent<Skills>();
-        help3 = GameObject.Find("SpawnBoss").GetComponent<BossSpawn>();
+        adsAlert = GameObject.Find("!!!").GetComponent<Animator>();
+        hero = GameObject.Find("MyHero").GetComponent<Iam>();
+        skills = GameObject.Find("MyHero").GetComponent<Skills>();
+        bossSpawn = GameObject.Find("SpawnBoss").GetComponent<BossSpawn>();
 
         // The countdown in Update stops at zero or just below, so a cooldown that had finished
         // when saved still counts as ready here.
         if (timerAdsEv <= 0)
         {
-            help.SetTrigger("GoAds"); 
+            adsAlert.SetTrigger("GoAds"); 
         }
     }
     private void Update()
     {
         // Shown rewards must match the grants in the callbacks below; e.g. evPlus 15 and number 2
         // give 15*3*2+270 = 360 for the first offer.
-        evT1.text = ((evPlus * 3 * help3.number)+270).ToString();
-        evT2.text = ((evPlus * help3.number)+90).ToString();
-        evT3.text = ((evPlus * 2 * help3.number) + 180).ToString();
+        evT1.text = ((evPlus * 3 * bossSpawn.number)+270).ToString();
+        evT2.text = ((evPlus * bossSpawn.number)+90).ToString();
+        evT3.text = ((evPlus * 2 * bossSpawn.number) + 180).ToString();
 
         // Both timers are written every frame before the countdown, so a restart resumes from
         // about the last frame's value.
@@ -73,14 +73,14 @@ public class Ads : MonoBehaviour
         // saved case.
         if (timerAdsEv <= 1 && timerAdsEv >= 0)
         {
-            help.SetTrigger("GoAds");
+            adsAlert.SetTrigger("GoAds");
         }
 
         // GoRest and GoAds are set again every frame, so the animator sees a constant trigger for
         // whichever state matches the timer.
         if (timerAdsEv > 1)
         {
-            help.SetTrigger("GoRest");
+            adsAlert.SetTrigger("GoRest");
         }
     }
 
@@ -96,7 +96,7 @@ public class Ads : MonoBehaviour
             // player can try again.
             if (Advertisement.IsReady("rewardedVideo"))
             {
-                var options = new ShowOptions { resultCallback = GivwEv1andShow };
+                var options = new ShowOptions { resultCallback = GiveEv1AndShow };
                 Advertisement.Show("rewardedVideo", options);
             }
         }
@@ -108,7 +108,7 @@ public class Ads : MonoBehaviour
         {
             if (Advertisement.IsReady("rewardedVideo"))
             {
-                var options = new ShowOptions { resultCallback = GivwEv2andShow };
+                var options = new ShowOptions { resultCallback = GiveEv2AndShow };
                 Advertisement.Show("rewardedVideo", options);
             }
         }
@@ -119,7 +119,7 @@ public class Ads : MonoBehaviour
         {
             if (Advertisement.IsReady("rewardedVideo"))
             {
-                var options = new ShowOptions { resultCallback = GivwEv3andShow };
+                var options = new ShowOptions { resultCallback = GiveEv3AndShow };
                 Advertisement.Show("rewardedVideo", options);
             }
         }
@@ -131,7 +131,7 @@ public class Ads : MonoBehaviour
         {
             if (Advertisement.IsReady("rewardedVideo"))
             {
-                var options = new ShowOptions { resultCallback = GivwEv4andShow };
+                var options = new ShowOptions { resultCallback = GiveEv4AndShow };
                 Advertisement.Show("rewardedVideo", options);
             }
         }
@@ -141,13 +141,13 @@ public class Ads : MonoBehaviour
     /// Only a finished ad grants the reward and restarts the cooldown; skipped or failed ads leave
     /// the offer available at once.
     /// </summary>
-    public void GivwEv1andShow(ShowResult result)
+    public void GiveEv1AndShow(ShowResult result)
     {
         switch (result)
         {
             case ShowResult.Finished:
                 Debug.Log("The ad was sucessfully shown.");
-                help1.ev = help1.ev + ((evPlus * 3 * help3.number)+270);
+                hero.ev = hero.ev + ((evPlus * 3 * bossSpawn.number)+270);
                 timerAdsEv = 300;
                 break;
             case ShowResult.Skipped:
@@ -158,13 +158,13 @@ public class Ads : MonoBehaviour
                 break;
         }
     }
-    public void GivwEv2andShow(ShowResult result)
+    public void GiveEv2AndShow(ShowResult result)
     {
         switch (result)
         {
             case ShowResult.Finished:
                 Debug.Log("The ad was sucessfully shown.");
-                help2.itemReload = help2.itemReload + 7;
+                skills.itemReload = skills.itemReload + 7;
                 timerAdsEv = 300;
                 break;
             case ShowResult.Skipped:
@@ -176,14 +176,14 @@ public class Ads : MonoBehaviour
         }
     }
 
-    public void GivwEv3andShow(ShowResult result)
+    public void GiveEv3AndShow(ShowResult result)
     {
         switch (result)
         {
             case ShowResult.Finished:
                 Debug.Log("The ad was sucessfully shown.");
-                help1.ev = help1.ev + ((evPlus * help3.number)+90);
-                help2.itemReload = help2.itemReload + 4;
+                hero.ev = hero.ev + ((evPlus * bossSpawn.number)+90);
+                skills.itemReload = skills.itemReload + 4;
                 timerAdsEv = 300;
                 break;
             case ShowResult.Skipped:
@@ -194,14 +194,14 @@ public class Ads : MonoBehaviour
                 break;
         }
     }
-    public void GivwEv4andShow(ShowResult result)
+    public void GiveEv4AndShow(ShowResult result)
     {
         switch (result)
         {
             case ShowResult.Finished:
                 Debug.Log("The ad was sucessfully shown.");
-                help1.ev = help1.ev + ((evPlus*2 * help3.number)+180);
-                help2.itemReload = help2.itemReload + 2;
+                hero.ev = hero.ev + ((evPlus*2 * bossSpawn.number)+180);
+                skills.itemReload = skills.itemReload + 2;
                 timerAdsEv = 300;
                 break;
             case ShowResult.Skipped:
@@ -233,7 +233,7 @@ public class Ads : MonoBehaviour
         else if (yesif == 1)
             {
                 // Adds to any time remaining, so the bonus duration stacks rather than resets.
-                help2.timerx2 = help2.timerx2 + 500;
+                skills.timerx2 = skills.timerx2 + 500;
                 timerAdsX2 = 500;
             }
         }
@@ -245,7 +245,7 @@ public class Ads : MonoBehaviour
         {
             case ShowResult.Finished:
                 Debug.Log("The ad was sucessfully shown.");
-                help2.timerx2 = help2.timerx2 + 500;
+                skills.timerx2 = skills.timerx2 + 500;
                 timerAdsX2 = 500;
                 break;
             case ShowResult.Skipped:

@@ -20,19 +20,19 @@ public class Iam : MonoBehaviour
     public Text evT;
     public Text finalDamageT;
     public Text xDamageT;
-    public Skills help777;
+    public Skills skills;
     public int score;
     public int record;
     public Text scoreT;
     public Text recordT;
     public float myKritChance = 0.1f;
     public int x2 = 1;
-    public BossSpawn help3;
+    public BossSpawn bossSpawn;
 
     private void Start()
     {
-        help777 = GameObject.Find("MyHero").GetComponent<Skills>();
-        help3 = GameObject.Find("SpawnBoss").GetComponent<BossSpawn>();
+        skills = GameObject.Find("MyHero").GetComponent<Skills>();
+        bossSpawn = GameObject.Find("SpawnBoss").GetComponent<BossSpawn>();
         // Each inspector value is the default used when no saved key exists yet.
         money = PlayerPrefs.GetInt("money", money);
         ev = PlayerPrefs.GetInt("ev", ev);
@@ -53,13 +53,13 @@ public class Iam : MonoBehaviour
         }
         // Score shows from stage 102 on and the record from 101 on; the blanking lines after these
         // clear both below those stages, and at 101 they also clear the score.
-        if(help3.number >= 102) { scoreT.text = $"Score: {score/1000}"; }
-        if(help3.number >= 101) { recordT.text = "Record: " + record.ToString(); }
+        if(bossSpawn.number >= 102) { scoreT.text = $"Score: {score/1000}"; }
+        if(bossSpawn.number >= 101) { recordT.text = "Record: " + record.ToString(); }
 
-        if(help3.number <= 101) { scoreT.text = ""; }
-        if(help3.number < 101) { recordT.text = ""; }
+        if(bossSpawn.number <= 101) { scoreT.text = ""; }
+        if(bossSpawn.number < 101) { recordT.text = ""; }
         damageT.text = myDamage.ToString();
-        chanceT.text = (myKritChance * help777.powerSkillThree).ToString();
+        chanceT.text = (myKritChance * skills.powerSkillThree).ToString();
         rateT.text = myKritRate.ToString();
         moneyT.text = money.ToString();
         evT.text = ev.ToString();
