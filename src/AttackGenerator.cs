@@ -82,15 +82,15 @@ public class AttackGenerator : MonoBehaviour
 
     public float timerAuto;
 
-    public Upgrade help81;
+    public Upgrade upgrade;
 
     // Start is called before the first frame update
     void Start()
     {
         // This needs a scene object named exactly "MyHero" that carries an Upgrade component when
-        // Start runs. Otherwise GetComponent throws on a null reference, or help81 is null and
+        // Start runs. Otherwise GetComponent throws on a null reference, or upgrade is null and
         // Spawn fails.
-        help81 = GameObject.Find("MyHero").GetComponent<Upgrade>();
+        upgrade = GameObject.Find("MyHero").GetComponent<Upgrade>();
 
         // A saved value replaces the Inspector value. The field's default of 10 is used only when
         // no "Interval" key has been saved yet.
@@ -135,91 +135,91 @@ public class AttackGenerator : MonoBehaviour
             // Only levels 1 to 15 have a ball. At any other bulletLevel this attack spawns without
             // a projectile. The checks are read again on each spawn, so an upgrade takes effect at
             // the next attack.
-            if (help81.bulletLevel == 1)
+            if (upgrade.bulletLevel == 1)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne1).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 2)
+            if (upgrade.bulletLevel == 2)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne2).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 3)
+            if (upgrade.bulletLevel == 3)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne3).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 4)
+            if (upgrade.bulletLevel == 4)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne4).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 5)
+            if (upgrade.bulletLevel == 5)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne5).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 6)
+            if (upgrade.bulletLevel == 6)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne6).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 7)
+            if (upgrade.bulletLevel == 7)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne7).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 8)
+            if (upgrade.bulletLevel == 8)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne8).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 9)
+            if (upgrade.bulletLevel == 9)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne9).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 10)
+            if (upgrade.bulletLevel == 10)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne10).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 11)
+            if (upgrade.bulletLevel == 11)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne11).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 12)
+            if (upgrade.bulletLevel == 12)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne12).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 13)
+            if (upgrade.bulletLevel == 13)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne13).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 14)
+            if (upgrade.bulletLevel == 14)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne14).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 15)
+            if (upgrade.bulletLevel == 15)
             {
                 GameObject dropSpawn1 = Instantiate(BallOne15).gameObject;
 
@@ -233,91 +233,91 @@ public class AttackGenerator : MonoBehaviour
         {
             GameObject dropSpawn = Instantiate(A_AttackTwo).gameObject;
             Destroy(dropSpawn, 0.5f);
-            if (help81.bulletLevel == 1)
+            if (upgrade.bulletLevel == 1)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo1).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 2)
+            if (upgrade.bulletLevel == 2)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo2).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 3)
+            if (upgrade.bulletLevel == 3)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo3).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 4)
+            if (upgrade.bulletLevel == 4)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo4).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 5)
+            if (upgrade.bulletLevel == 5)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo5).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 6)
+            if (upgrade.bulletLevel == 6)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo6).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 7)
+            if (upgrade.bulletLevel == 7)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo7).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 8)
+            if (upgrade.bulletLevel == 8)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo8).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 9)
+            if (upgrade.bulletLevel == 9)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo9).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 10)
+            if (upgrade.bulletLevel == 10)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo10).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 11)
+            if (upgrade.bulletLevel == 11)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo11).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 12)
+            if (upgrade.bulletLevel == 12)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo12).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 13)
+            if (upgrade.bulletLevel == 13)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo13).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 14)
+            if (upgrade.bulletLevel == 14)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo14).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 15)
+            if (upgrade.bulletLevel == 15)
             {
                 GameObject dropSpawn1 = Instantiate(BallTwo15).gameObject;
 
@@ -330,91 +330,91 @@ public class AttackGenerator : MonoBehaviour
         {
             GameObject dropSpawn = Instantiate(A_AttackThree).gameObject;
             Destroy(dropSpawn, 0.5f);
-            if (help81.bulletLevel == 1)
+            if (upgrade.bulletLevel == 1)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree1).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 2)
+            if (upgrade.bulletLevel == 2)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree2).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 3)
+            if (upgrade.bulletLevel == 3)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree3).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 4)
+            if (upgrade.bulletLevel == 4)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree4).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 5)
+            if (upgrade.bulletLevel == 5)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree5).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 6)
+            if (upgrade.bulletLevel == 6)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree6).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 7)
+            if (upgrade.bulletLevel == 7)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree7).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 8)
+            if (upgrade.bulletLevel == 8)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree8).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 9)
+            if (upgrade.bulletLevel == 9)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree9).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 10)
+            if (upgrade.bulletLevel == 10)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree10).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 11)
+            if (upgrade.bulletLevel == 11)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree11).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 12)
+            if (upgrade.bulletLevel == 12)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree12).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 13)
+            if (upgrade.bulletLevel == 13)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree13).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 14)
+            if (upgrade.bulletLevel == 14)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree14).gameObject;
 
                 Destroy(dropSpawn1, 2f);
             }
-            if (help81.bulletLevel == 15)
+            if (upgrade.bulletLevel == 15)
             {
                 GameObject dropSpawn1 = Instantiate(BallThree15).gameObject;
 

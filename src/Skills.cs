@@ -18,9 +18,9 @@ public class Skills : MonoBehaviour
 
     public GameObject maxLevel;
 
-    public Iam helppi;
+    public Iam hero;
 
-    public Upgrade helppy;
+    public Upgrade upgrade;
 
     public Text pow1T;
 
@@ -46,7 +46,7 @@ public class Skills : MonoBehaviour
 
     public Text cost4T;
 
-    public Animator helpSkil3;
+    public Animator skillThreeAnim;
 
     public Slider SkillOneSlider;
 
@@ -130,20 +130,20 @@ public class Skills : MonoBehaviour
 
     public int timerx2I;
 
-    public Animator helpX2;
+    public Animator x2Coins;
 
-    public Animator helpKlick;
+    public Animator reloadButton;
 
     /// <summary>
     /// Finds the hero and UI objects by name, so renaming "MyHero", "X2Coins" or "ButtonR" in the
-    /// scene breaks every later access to helppi, helppy, helpX2 and helpKlick.
+    /// scene breaks every later access to hero, upgrade, x2Coins and reloadButton.
     /// </summary>
     private void Start()
     {
-        this.helppi = GameObject.Find("MyHero").GetComponent<Iam>();
-        this.helppy = GameObject.Find("MyHero").GetComponent<Upgrade>();
-        this.helpX2 = GameObject.Find("X2Coins").GetComponent<Animator>();
-        this.helpKlick = GameObject.Find("ButtonR").GetComponent<Animator>();
+        this.hero = GameObject.Find("MyHero").GetComponent<Iam>();
+        this.upgrade = GameObject.Find("MyHero").GetComponent<Upgrade>();
+        this.x2Coins = GameObject.Find("X2Coins").GetComponent<Animator>();
+        this.reloadButton = GameObject.Find("ButtonR").GetComponent<Animator>();
         // Each load uses the field's current value as its fallback, so on a first run the
         // inspector or initializer values apply. Example: costOneSkill starts at 320 until a
         // purchase has been saved.
@@ -267,7 +267,7 @@ public class Skills : MonoBehaviour
         this.cost4T.text = this.costFourSkill.ToString();
         // Looked up by name on every frame instead of once in Start. The "Skill3Anim" object must
         // exist whenever Update runs.
-        this.helpSkil3 = GameObject.Find("Skill3Anim").GetComponent<Animator>();
+        this.skillThreeAnim = GameObject.Find("Skill3Anim").GetComponent<Animator>();
         // Slider values are the remaining cooldown divided by that skill's full cooldown (50, 100,
         // 150 and 200 seconds). Example: 25 seconds left on skill one gives 25 / 50 = 0.5. These
         // divisors must match the values set in the Go methods.
@@ -294,17 +294,17 @@ public class Skills : MonoBehaviour
         this.timerThreeInt = (int)this.stopTimerSkillThree;
         this.timerFourInt = (int)this.stopTimerSkillFour;
         this.timerx2I = (int)this.timerx2;
-        // The two branches are mutually exclusive. helppi.x2 is 2 while the bonus time remains and
+        // The two branches are mutually exclusive. hero.x2 is 2 while the bonus time remains and
         // 1 otherwise, and it is rewritten every frame.
         if (this.timerx2 > 0f)
         {
-            this.helpX2.SetInteger("X2Reload", 1);
-            this.helppi.x2 = 2;
+            this.x2Coins.SetInteger("X2Reload", 1);
+            this.hero.x2 = 2;
         }
         if (this.timerx2 <= 0f)
         {
-            this.helpX2.SetInteger("X2Reload", 0);
-            this.helppi.x2 = 1;
+            this.x2Coins.SetInteger("X2Reload", 0);
+            this.hero.x2 = 1;
         }
         // A finished cooldown shows an empty label instead of 0 or a negative number.
         if (this.stopTimerSkillOne <= 0f)
@@ -395,7 +395,7 @@ public class Skills : MonoBehaviour
         // the initial value, so the skill starts idle.
         if (this.timerSkillThree >= 10f && this.timerSkillThree <= 10.2f)
         {
-            this.helpSkil3.SetInteger("Go3", 0);
+            this.skillThreeAnim.SetInteger("Go3", 0);
             this.timerSkillThree = 11f;
         }
         // SkillFourGo sets the timer to 0, so the first effect spawns in this window. Jumping to
@@ -484,7 +484,7 @@ public class Skills : MonoBehaviour
             // spend several items at once.
             if (this.stopperReload >= 1f)
             {
-                this.helpKlick.SetTrigger("On");
+                this.reloadButton.SetTrigger("On");
                 if (this.stopTimerSkillOne > 10f)
                 {
                     this.stopTimerSkillOne = 10f;
@@ -508,12 +508,12 @@ public class Skills : MonoBehaviour
             }
             else
             {
-                this.helpKlick.SetTrigger("Off");
+                this.reloadButton.SetTrigger("Off");
             }
         }
         else
         {
-            this.helpKlick.SetTrigger("Off");
+            this.reloadButton.SetTrigger("Off");
         }
     }
 
@@ -541,7 +541,7 @@ public class Skills : MonoBehaviour
     {
         if (this.skillLevelThree >= 1 && this.stopTimerSkillThree <= 0f)
         {
-            this.helpSkil3.SetInteger("Go3", 1);
+            this.skillThreeAnim.SetInteger("Go3", 1);
             this.stopTimerSkillThree = 150f;
             this.timerSkillThree = 0f;
         }
@@ -561,17 +561,17 @@ public class Skills : MonoBehaviour
     }
 
     /// <summary>
-    /// Buys the next level of skill one with helppi.ev. Nothing happens unless
-    /// helppy.DefendForIdiot is at least 0.5, and every handled outcome sets it back to 0, so taps
+    /// Buys the next level of skill one with hero.ev. Nothing happens unless
+    /// upgrade.DefendForIdiot is at least 0.5, and every handled outcome sets it back to 0, so taps
     /// must be spaced out by whatever raises it.
     /// </summary>
     public void UpgradeOneS()
     {
-        if (this.helppy.DefendForIdiot >= 0.5f)
+        if (this.upgrade.DefendForIdiot >= 0.5f)
         {
             // Cost is checked before the level switch. At level 5 the cost is 0, so the check
             // always passes and the max-level notice is shown instead of the no-money one.
-            if (this.helppi.ev >= this.costOneSkill)
+            if (this.hero.ev >= this.costOneSkill)
             {
                 // Currency is taken at the old price, then the price for the next level is stored.
                 // Example: level 0 pays 320 by default, and the next purchase costs 250.
@@ -580,60 +580,60 @@ public class Skills : MonoBehaviour
                     case 0:
                         {
                             this.skillLevelOne++;
-                            this.helppi.ev -= this.costOneSkill;
+                            this.hero.ev -= this.costOneSkill;
                             this.costOneSkill = 250;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 1:
                         {
                             this.skillLevelOne++;
-                            this.helppi.ev -= this.costOneSkill;
+                            this.hero.ev -= this.costOneSkill;
                             this.costOneSkill = 900;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 2:
                         {
                             this.skillLevelOne++;
-                            this.helppi.ev -= this.costOneSkill;
+                            this.hero.ev -= this.costOneSkill;
                             this.costOneSkill = 2800;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 3:
                         {
                             this.skillLevelOne++;
-                            this.helppi.ev -= this.costOneSkill;
+                            this.hero.ev -= this.costOneSkill;
                             this.costOneSkill = 5000;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 4:
                         {
                             this.skillLevelOne++;
-                            this.helppi.ev -= this.costOneSkill;
+                            this.hero.ev -= this.costOneSkill;
                             // After reaching level 5 the price becomes 0, and it is saved like
                             // that.
                             this.costOneSkill = 0;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
                             GameObject obj = Instantiate(this.maxLevel);
                             Destroy(obj, 1.2f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                 }
@@ -650,35 +650,35 @@ public class Skills : MonoBehaviour
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
             }
         }
@@ -690,67 +690,67 @@ public class Skills : MonoBehaviour
     /// </summary>
     public void UpgradeTwoS()
     {
-        if (this.helppy.DefendForIdiot >= 0.5f)
+        if (this.upgrade.DefendForIdiot >= 0.5f)
         {
-            if (this.helppi.ev >= this.costTwoSkill)
+            if (this.hero.ev >= this.costTwoSkill)
             {
                 switch (this.skillLevelTwo)
                 {
                     case 0:
                         {
                             this.skillLevelTwo++;
-                            this.helppi.ev -= this.costTwoSkill;
+                            this.hero.ev -= this.costTwoSkill;
                             this.costTwoSkill = 500;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 1:
                         {
                             this.skillLevelTwo++;
-                            this.helppi.ev -= this.costTwoSkill;
+                            this.hero.ev -= this.costTwoSkill;
                             this.costTwoSkill = 1500;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 2:
                         {
                             this.skillLevelTwo++;
-                            this.helppi.ev -= this.costTwoSkill;
+                            this.hero.ev -= this.costTwoSkill;
                             this.costTwoSkill = 3500;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 3:
                         {
                             this.skillLevelTwo++;
-                            this.helppi.ev -= this.costTwoSkill;
+                            this.hero.ev -= this.costTwoSkill;
                             this.costTwoSkill = 8000;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 4:
                         {
                             this.skillLevelTwo++;
-                            this.helppi.ev -= this.costTwoSkill;
+                            this.hero.ev -= this.costTwoSkill;
                             this.costTwoSkill = 0;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
                             GameObject obj = Instantiate(this.maxLevel);
                             Destroy(obj, 1.2f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                 }
@@ -765,35 +765,35 @@ public class Skills : MonoBehaviour
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
             }
         }
@@ -805,67 +805,67 @@ public class Skills : MonoBehaviour
     /// </summary>
     public void UpgradeThreeS()
     {
-        if (this.helppy.DefendForIdiot >= 0.5f)
+        if (this.upgrade.DefendForIdiot >= 0.5f)
         {
-            if (this.helppi.ev >= this.costThreeSkill)
+            if (this.hero.ev >= this.costThreeSkill)
             {
                 switch (this.skillLevelThree)
                 {
                     case 0:
                         {
                             this.skillLevelThree++;
-                            this.helppi.ev -= this.costThreeSkill;
+                            this.hero.ev -= this.costThreeSkill;
                             this.costThreeSkill = 1500;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 1:
                         {
                             this.skillLevelThree++;
-                            this.helppi.ev -= this.costThreeSkill;
+                            this.hero.ev -= this.costThreeSkill;
                             this.costThreeSkill = 3200;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 2:
                         {
                             this.skillLevelThree++;
-                            this.helppi.ev -= this.costThreeSkill;
+                            this.hero.ev -= this.costThreeSkill;
                             this.costThreeSkill = 5400;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 3:
                         {
                             this.skillLevelThree++;
-                            this.helppi.ev -= this.costThreeSkill;
+                            this.hero.ev -= this.costThreeSkill;
                             this.costThreeSkill = 9500;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 4:
                         {
                             this.skillLevelThree++;
-                            this.helppi.ev -= this.costThreeSkill;
+                            this.hero.ev -= this.costThreeSkill;
                             this.costThreeSkill = 0;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
                             GameObject obj = Instantiate(this.maxLevel);
                             Destroy(obj, 1.2f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                 }
@@ -880,35 +880,35 @@ public class Skills : MonoBehaviour
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
             }
         }
@@ -920,67 +920,67 @@ public class Skills : MonoBehaviour
     /// </summary>
     public void UpgradeFourS()
     {
-        if (this.helppy.DefendForIdiot >= 0.5f)
+        if (this.upgrade.DefendForIdiot >= 0.5f)
         {
-            if (this.helppi.ev >= this.costFourSkill)
+            if (this.hero.ev >= this.costFourSkill)
             {
                 switch (this.skillLevelFour)
                 {
                     case 0:
                         {
                             this.skillLevelFour++;
-                            this.helppi.ev -= this.costFourSkill;
+                            this.hero.ev -= this.costFourSkill;
                             this.costFourSkill = 2200;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 1:
                         {
                             this.skillLevelFour++;
-                            this.helppi.ev -= this.costFourSkill;
+                            this.hero.ev -= this.costFourSkill;
                             this.costFourSkill = 4500;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 2:
                         {
                             this.skillLevelFour++;
-                            this.helppi.ev -= this.costFourSkill;
+                            this.hero.ev -= this.costFourSkill;
                             this.costFourSkill = 7000;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 3:
                         {
                             this.skillLevelFour++;
-                            this.helppi.ev -= this.costFourSkill;
+                            this.hero.ev -= this.costFourSkill;
                             this.costFourSkill = 12000;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 4:
                         {
                             this.skillLevelFour++;
-                            this.helppi.ev -= this.costFourSkill;
+                            this.hero.ev -= this.costFourSkill;
                             this.costFourSkill = 0;
                             GameObject obj = Instantiate(this.evAnima);
                             Destroy(obj, 0.4f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                     case 5:
                         {
                             GameObject obj = Instantiate(this.maxLevel);
                             Destroy(obj, 1.2f);
-                            this.helppy.DefendForIdiot = 0f;
+                            this.upgrade.DefendForIdiot = 0f;
                             break;
                         }
                 }
@@ -995,35 +995,35 @@ public class Skills : MonoBehaviour
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
 
                 if (num2 == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
-                    this.helppy.DefendForIdiot = 0f;
+                    this.upgrade.DefendForIdiot = 0f;
                 }
             }
         }
