@@ -12,8 +12,8 @@ public class BossSpawn : MonoBehaviour
 	public int prizeCoin, prizeEv, levelPrize;
 	public Text plusCoinT, plusEv;
 	public float timerPlus = 6, timerAni = 6;
-	public BossHp help6 = null;
-	public Iam help7 = null;
+	public BossHp bossHp = null;
+	public Iam hero = null;
 	// Порядковый номер босса, нужна для вывода сообщения
 	public int number = 1, numberHelp, numberSpawn = 2;
 	public int number228;
@@ -112,8 +112,8 @@ public class BossSpawn : MonoBehaviour
 		// This works only if numberHelp starts at 0.
 		numberHelp++;
 		//Ищем скрипт с одним и тем же названием
-		help6 = GameObject.Find("HpSlider").GetComponent<BossHp>();
-		help7 = GameObject.Find("MyHero").GetComponent<Iam>();
+		bossHp = GameObject.Find("HpSlider").GetComponent<BossHp>();
+		hero = GameObject.Find("MyHero").GetComponent<Iam>();
 	}
 	void Update()
 	{
@@ -162,9 +162,9 @@ public class BossSpawn : MonoBehaviour
 		// one second.
 		if (timerPlus <= 0.4f && timerPlus >= -0.6f)
 		{
-			// The coin figure shown is multiplied by help7.x2. The experience figure is shown as
+			// The coin figure shown is multiplied by hero.x2. The experience figure is shown as
 			// is.
-			plusCoinT.text = "" + (prizeCoin * (help7.x2));
+			plusCoinT.text = "" + (prizeCoin * (hero.x2));
 			plusEv.text = "" + prizeEv;
 		}
 
@@ -182,514 +182,514 @@ public class BossSpawn : MonoBehaviour
 				// MaxHp is set first and NowHp is copied from it, so each enemy starts at full
 				// health. A value of number outside 1 to 102 spawns nothing and leaves both
 				// unchanged.
-				help6.MaxHp = 100; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 100; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 2)
 			{
 				GameObject Nah15 = Instantiate(boss[0]).gameObject;
-				help6.MaxHp = 500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 3)
 			{
 				MobRandom();
-				help6.MaxHp = 150; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 150; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 4)
 			{
 				GameObject Nah16 = Instantiate(boss[1]).gameObject;
-				help6.MaxHp = 750; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 750; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 5)
 			{
 				MobRandom();
-				help6.MaxHp = 225; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 225; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 6)
 			{
 				GameObject Nah17 = Instantiate(boss[2]).gameObject;
-				help6.MaxHp = 1125; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1125; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 7)
 			{
 				MobRandom();
-				help6.MaxHp = 315; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 315; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 8)
 			{
 				GameObject Nah18 = Instantiate(boss[3]).gameObject;
-				help6.MaxHp = 1685; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1685; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 9)
 			{
 				MobRandom();
-				help6.MaxHp = 500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 10)
 			{
 				GameObject Nah19 = Instantiate(boss[4]).gameObject;
-				help6.MaxHp = 2530; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2530; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 11)
 			{
 				MobRandom();
-				help6.MaxHp = 750; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 750; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 12)
 			{
 				GameObject Nah20 = Instantiate(boss[5]).gameObject;
-				help6.MaxHp = 3800; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3800; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 13)
 			{
 				MobRandom();
-				help6.MaxHp = 1125; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1125; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 14)
 			{
 				GameObject Nah21 = Instantiate(boss[6]).gameObject;
-				help6.MaxHp = 5700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 5700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 15)
 			{
 				MobRandom();
-				help6.MaxHp = 1650; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1650; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 16)
 			{
 				GameObject Nah25 = Instantiate(boss[7]).gameObject;
-				help6.MaxHp = 8540; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 8540; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 17)
 			{
 				MobRandom();
-				help6.MaxHp = 2500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 18)
 			{
 				GameObject Nah26 = Instantiate(boss[8]).gameObject;
-				help6.MaxHp = 12800; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 12800; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 19)
 			{
 				MobRandom();
-				help6.MaxHp = 3800; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3800; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 20)
 			{
 				GameObject Nah27 = Instantiate(boss[9]).gameObject;
-				help6.MaxHp = 19220; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 19220; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 21)
 			{
 				MobRandom();
-				help6.MaxHp = 5700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 5700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 22)
 			{
 				GameObject Nah28 = Instantiate(boss[10]).gameObject;
-				help6.MaxHp = 28830; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 28830; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 23)
 			{
 				MobRandom();
-				help6.MaxHp = 8500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 8500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 24)
 			{
 				GameObject Nah29 = Instantiate(boss[11]).gameObject;
-				help6.MaxHp = 43250; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 43250; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 25)
 			{
 				MobRandom();
-				help6.MaxHp = 13000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 13000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 26)
 			{
 				GameObject Nah30 = Instantiate(boss[12]).gameObject;
-				help6.MaxHp = 64870; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 64870; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 27)
 			{
 				MobRandom();
-				help6.MaxHp = 19500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 19500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 28)
 			{
 				GameObject Nah31 = Instantiate(boss[13]).gameObject;
-				help6.MaxHp = 97310; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 97310; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 29)
 			{
 				MobRandom();
-				help6.MaxHp = 27000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 27000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 30)
 			{
 				GameObject Nah32 = Instantiate(boss[14]).gameObject;
-				help6.MaxHp = 135000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 135000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 31)
 			{
 				MobRandom();
-				help6.MaxHp = 35000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 35000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 32)
 			{
 				GameObject Nah33 = Instantiate(boss[15]).gameObject;
-				help6.MaxHp = 182250; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 182250; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 33)
 			{
 				MobRandom();
-				help6.MaxHp = 50000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 50000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 34)
 			{
 				GameObject Nah34 = Instantiate(boss[16]).gameObject;
-				help6.MaxHp = 246000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 246000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 35)
 			{
 				MobRandom();
-				help6.MaxHp = 67000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 67000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 36)
 			{
 				GameObject Nah35 = Instantiate(boss[17]).gameObject;
-				help6.MaxHp = 332150; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 332150; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 37)
 			{
 				MobRandom();
-				help6.MaxHp = 90000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 90000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 38)
 			{
 				GameObject Nah36 = Instantiate(boss[18]).gameObject;
-				help6.MaxHp = 448400; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 448400; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 39)
 			{
 				MobRandom();
-				help6.MaxHp = 120000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 120000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 40)
 			{
 				GameObject Nah37 = Instantiate(boss[19]).gameObject;
-				help6.MaxHp = 605300; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 605300; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 41)
 			{
 				MobRandom();
-				help6.MaxHp = 150000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 150000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 42)
 			{
 				GameObject Nah38 = Instantiate(boss[20]).gameObject;
-				help6.MaxHp = 817200; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 817200; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 43)
 			{
 				MobRandom();
-				help6.MaxHp = 175000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 175000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 44)
 			{
 				GameObject Nah39 = Instantiate(boss[21]).gameObject;
-				help6.MaxHp = 1103240; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1103240; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 45)
 			{
 				MobRandom();
-				help6.MaxHp = 220000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 220000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 46)
 			{
 				GameObject Nah40 = Instantiate(boss[22]).gameObject;
-				help6.MaxHp = 1489370; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1489370; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 47)
 			{
 				MobRandom();
-				help6.MaxHp = 270000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 270000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 48)
 			{
 				GameObject Nah41 = Instantiate(boss[23]).gameObject;
-				help6.MaxHp = 2010650; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2010650; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 49)
 			{
 				MobRandom();
-				help6.MaxHp = 340000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 340000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 50)
 			{
 				GameObject Nah42 = Instantiate(boss[24]).gameObject;
-				help6.MaxHp = 2714380; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2714380; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 51)
 			{
 				MobRandom();
-				help6.MaxHp = 400000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 400000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 52)
 			{
 				GameObject Nah43 = Instantiate(boss[25]).gameObject;
-				help6.MaxHp = 3107500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3107500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 53)
 			{
 				MobRandom();
-				help6.MaxHp = 420000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 420000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 54)
 			{
 				GameObject Nah44 = Instantiate(boss[26]).gameObject;
-				help6.MaxHp = 3511475; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3511475; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 55)
 			{
 				MobRandom();
-				help6.MaxHp = 445000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 445000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 56)
 			{
 				GameObject Nah45 = Instantiate(boss[27]).gameObject;
-				help6.MaxHp = 3967400; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3967400; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 57)
 			{
 				MobRandom();
-				help6.MaxHp = 460000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 460000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 58)
 			{
 				GameObject Nah46 = Instantiate(boss[28]).gameObject;
-				help6.MaxHp = 4483800; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 4483800; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 59)
 			{
 				MobRandom();
-				help6.MaxHp = 505000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 505000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 60)
 			{
 				GameObject Nah47 = Instantiate(boss[29]).gameObject;
-				help6.MaxHp = 5066700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 5066700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 61)
 			{
 				MobRandom();
-				help6.MaxHp = 570000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 570000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 62)
 			{
 				GameObject Nah48 = Instantiate(boss[30]).gameObject;
-				help6.MaxHp = 5725370; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 5725370; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 63)
 			{
 				MobRandom();
-				help6.MaxHp = 650000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 650000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 64)
 			{
 				GameObject Nah49 = Instantiate(boss[31]).gameObject;
-				help6.MaxHp = 6469700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 6469700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 65)
 			{
 				MobRandom();
-				help6.MaxHp = 730000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 730000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 66)
 			{
 				GameObject Nah50 = Instantiate(boss[32]).gameObject;
-				help6.MaxHp = 7310700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 7310700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 67)
 			{
 				MobRandom();
-				help6.MaxHp = 825000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 825000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 68)
 			{
 				GameObject Nah51 = Instantiate(boss[33]).gameObject;
-				help6.MaxHp = 8261540; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 8261540; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 69)
 			{
 				MobRandom();
-				help6.MaxHp = 930000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 930000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 70)
 			{
 				GameObject Nah52 = Instantiate(boss[34]).gameObject;
-				help6.MaxHp = 9335100; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 9335100; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 71)
 			{
 				MobRandom();
-				help6.MaxHp = 1050000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1050000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 72)
 			{
 				GameObject Nah53 = Instantiate(boss[35]).gameObject;
-				help6.MaxHp = 10548600; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 10548600; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 73)
 			{
 				MobRandom();
-				help6.MaxHp = 1200000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1200000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 74)
 			{
 				GameObject Nah54 = Instantiate(boss[36]).gameObject;
-				help6.MaxHp = 11919900; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 11919900; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 75)
 			{
 				MobRandom();
-				help6.MaxHp = 1350000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1350000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 76)
 			{
 				GameObject Nah55 = Instantiate(boss[37]).gameObject;
-				help6.MaxHp = 13469560; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 13469560; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 77)
 			{
 				MobRandom();
-				help6.MaxHp = 1520000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1520000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 78)
 			{
 				GameObject Nah56 = Instantiate(boss[38]).gameObject;
-				help6.MaxHp = 15220460; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 15220460; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 79)
 			{
 				MobRandom();
-				help6.MaxHp = 1710000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1710000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 80)
 			{
 				GameObject Nah57 = Instantiate(boss[39]).gameObject;
-				help6.MaxHp = 17199200; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 17199200; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 81)
 			{
 				MobRandom();
-				help6.MaxHp = 1950000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1950000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 82)
 			{
 				GameObject Nah58 = Instantiate(boss[40]).gameObject;
-				help6.MaxHp = 19435100; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 19435100; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 83)
 			{
 				MobRandom();
-				help6.MaxHp = 2200000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2200000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 84)
 			{
 				GameObject Nah59 = Instantiate(boss[41]).gameObject;
-				help6.MaxHp = 21961700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 21961700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 85)
 			{
 				MobRandom();
-				help6.MaxHp = 2480000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2480000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 86)
 			{
 				GameObject Nah60 = Instantiate(boss[42]).gameObject;
-				help6.MaxHp = 24816700; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 24816700; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 87)
 			{
 				MobRandom();
-				help6.MaxHp = 2800000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 2800000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 88)
 			{
 				GameObject Nah61 = Instantiate(boss[43]).gameObject;
-				help6.MaxHp = 28042400; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 28042400; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 89)
 			{
 				MobRandom();
-				help6.MaxHp = 3200000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3200000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 90)
 			{
 				GameObject Nah62 = Instantiate(boss[44]).gameObject;
-				help6.MaxHp = 31688450; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 31688450; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 91)
 			{
 				MobRandom();
-				help6.MaxHp = 3580000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 3580000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 92)
 			{
 				GameObject Nah63 = Instantiate(boss[45]).gameObject;
-				help6.MaxHp = 35807456; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 35807456; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 93)
 			{
 				MobRandom();
-				help6.MaxHp = 4050000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 4050000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 94)
 			{
 				GameObject Nah64 = Instantiate(boss[46]).gameObject;
-				help6.MaxHp = 40463020; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 40463020; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 95)
 			{
 				MobRandom();
-				help6.MaxHp = 4550000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 4550000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 96)
 			{
 				GameObject Nah65 = Instantiate(boss[47]).gameObject;
-				help6.MaxHp = 45723500; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 45723500; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 97)
 			{
 				MobRandom();
-				help6.MaxHp = 5100000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 5100000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 98)
 			{
 				GameObject Nah66 = Instantiate(boss[48]).gameObject;
-				help6.MaxHp = 52000000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 52000000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 99)
 			{
 				MobRandom();
-				help6.MaxHp = 6000000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 6000000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 100)
 			{
 				GameObject Nah67 = Instantiate(boss[49]).gameObject;
-				help6.MaxHp = 60000000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 60000000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 101)
 			{
 				MobRandom();
-				help6.MaxHp = 9999999; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 9999999; bossHp.NowHp = bossHp.MaxHp;
 			}
 			if (number == 102)
 			{
 				GameObject Nah68 = Instantiate(boss[50]).gameObject;
 				// This value is beyond the int range, so MaxHp must be a wider numeric type for
 				// this line to compile.
-				help6.MaxHp = 1000000000000; help6.NowHp = help6.MaxHp;
+				bossHp.MaxHp = 1000000000000; bossHp.NowHp = bossHp.MaxHp;
 			}
 			// numberHelp was already cleared at the top of this block. This second reset has no
 			// further effect.
@@ -891,7 +891,7 @@ public class BossSpawn : MonoBehaviour
 		if (timerKill <= 0 && timerKill >= -4.9f)
 		{
 			timerKill = -1;
-			help6.NowHp = 0;
+			bossHp.NowHp = 0;
 		}
 	}
 }
