@@ -8,38 +8,38 @@ using UnityEngine.SceneManagement;
 public class Intro : MonoBehaviour
 {
     public float timerIntro;
-    public Animator help1;
-    public Animator help2;
-    public Animator help3;
-    public Animator help4;
-    public Animator help5;
-    public Animator help6;
-    public Animator help7;
-    public Animator help8;
-    public Animator help9;
-    public Animator help10;
-    public Animator help11;
-    public Animator help12;
-    public Animator help13;
-    public Animator helpLogo;
+    public Animator word1;
+    public Animator word2;
+    public Animator word3;
+    public Animator word4;
+    public Animator word5;
+    public Animator word6;
+    public Animator word7;
+    public Animator word8;
+    public Animator word9;
+    public Animator word10;
+    public Animator word11;
+    public Animator word12;
+    public Animator word13;
+    public Animator logo;
 
     private void Start()
     {
         timerIntro = 0;
-        help1 = GameObject.Find("Word1").GetComponent<Animator>();
-        help2 = GameObject.Find("Word2").GetComponent<Animator>();
-        help3 = GameObject.Find("Word3").GetComponent<Animator>();
-        help4 = GameObject.Find("Word4").GetComponent<Animator>();
-        help5 = GameObject.Find("Word5").GetComponent<Animator>();
-        help6 = GameObject.Find("Word6").GetComponent<Animator>();
-        help7 = GameObject.Find("Word7").GetComponent<Animator>();
-        help8 = GameObject.Find("Word8").GetComponent<Animator>();
-        help9 = GameObject.Find("Word9").GetComponent<Animator>();
-        help10 = GameObject.Find("Word10").GetComponent<Animator>();
-        help11 = GameObject.Find("Word11").GetComponent<Animator>();
-        help12 = GameObject.Find("Word12").GetComponent<Animator>();
-        help13 = GameObject.Find("Word13").GetComponent<Animator>();
-        helpLogo = GameObject.Find("Logo").GetComponent<Animator>();
+        word1 = GameObject.Find("Word1").GetComponent<Animator>();
+        word2 = GameObject.Find("Word2").GetComponent<Animator>();
+        word3 = GameObject.Find("Word3").GetComponent<Animator>();
+        word4 = GameObject.Find("Word4").GetComponent<Animator>();
+        word5 = GameObject.Find("Word5").GetComponent<Animator>();
+        word6 = GameObject.Find("Word6").GetComponent<Animator>();
+        word7 = GameObject.Find("Word7").GetComponent<Animator>();
+        word8 = GameObject.Find("Word8").GetComponent<Animator>();
+        word9 = GameObject.Find("Word9").GetComponent<Animator>();
+        word10 = GameObject.Find("Word10").GetComponent<Animator>();
+        word11 = GameObject.Find("Word11").GetComponent<Animator>();
+        word12 = GameObject.Find("Word12").GetComponent<Animator>();
+        word13 = GameObject.Find("Word13").GetComponent<Animator>();
+        logo = GameObject.Find("Logo").GetComponent<Animator>();
     }
 
     /// <summary>
@@ -52,59 +52,59 @@ public class Intro : MonoBehaviour
 
         if(timerIntro > 1.5f)
         {
-            help1.SetTrigger("1");
+            word1.SetTrigger("1");
         }
         if(timerIntro > 1.65f)
         {
-            help2.SetTrigger("1");
+            word2.SetTrigger("1");
         }
         if (timerIntro > 1.8f)
         {
-            help3.SetTrigger("1");
+            word3.SetTrigger("1");
         }
         if (timerIntro > 1.95f)
         {
-            help4.SetTrigger("1");
+            word4.SetTrigger("1");
         }
         if (timerIntro > 2.1f)
         {
-            help5.SetTrigger("1");
+            word5.SetTrigger("1");
         }
         if (timerIntro > 2.25f)
         {
-            help6.SetTrigger("1");
+            word6.SetTrigger("1");
         }
         if (timerIntro > 2.4f)
         {
-            help7.SetTrigger("1");
+            word7.SetTrigger("1");
         }
         if (timerIntro > 2.55f)
         {
-            help8.SetTrigger("1");
+            word8.SetTrigger("1");
         }
         if (timerIntro > 2.7f)
         {
-            help9.SetTrigger("1");
+            word9.SetTrigger("1");
         }
         if (timerIntro > 2.85f)
         {
-            help10.SetTrigger("1");
+            word10.SetTrigger("1");
         }
         if (timerIntro > 3f)
         {
-            help11.SetTrigger("1");
+            word11.SetTrigger("1");
         }
         if (timerIntro > 3.15f)
         {
-            help12.SetTrigger("1");
+            word12.SetTrigger("1");
         }
         if (timerIntro > 3.3)
         {
-            help13.SetTrigger("1");
+            word13.SetTrigger("1");
         }
         if(timerIntro > 5)
         {
-            helpLogo.SetTrigger("2");
+            logo.SetTrigger("2");
         }
         // LoadScene runs on every frame past 7 seconds until the scene switch takes effect.
         if(timerIntro > 7)
