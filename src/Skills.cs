@@ -644,37 +644,37 @@ public class Skills : MonoBehaviour
                 // one branch runs.
                 System.Random random = new System.Random();
 
-                int num2 = random.Next(1, 6);
+                int result = random.Next(1, 6);
 
-                if (num2 == 1)
+                if (result == 1)
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 2)
+                if (result == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 3)
+                if (result == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 4)
+                if (result == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 5)
+                if (result == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
@@ -759,37 +759,37 @@ public class Skills : MonoBehaviour
             {
                 System.Random random = new System.Random();
 
-                int num2 = random.Next(1, 6);
+                int result = random.Next(1, 6);
 
-                if (num2 == 1)
+                if (result == 1)
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 2)
+                if (result == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 3)
+                if (result == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 4)
+                if (result == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 5)
+                if (result == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
@@ -874,37 +874,37 @@ public class Skills : MonoBehaviour
             {
                 System.Random random = new System.Random();
 
-                int num2 = random.Next(1, 6);
+                int result = random.Next(1, 6);
 
-                if (num2 == 1)
+                if (result == 1)
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 2)
+                if (result == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 3)
+                if (result == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 4)
+                if (result == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 5)
+                if (result == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
@@ -989,37 +989,37 @@ public class Skills : MonoBehaviour
             {
                 System.Random random = new System.Random();
 
-                int num2 = random.Next(1, 6);
+                int result = random.Next(1, 6);
 
-                if (num2 == 1)
+                if (result == 1)
                 {
                     GameObject obj = Instantiate(this.noMoney1);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 2)
+                if (result == 2)
                 {
                     GameObject obj = Instantiate(this.noMoney2);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 3)
+                if (result == 3)
                 {
                     GameObject obj = Instantiate(this.noMoney3);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 4)
+                if (result == 4)
                 {
                     GameObject obj = Instantiate(this.noMoney4);
                     Destroy(obj, 1.2f);
                     this.upgrade.DefendForIdiot = 0f;
                 }
 
-                if (num2 == 5)
+                if (result == 5)
                 {
                     GameObject obj = Instantiate(this.noMoney5);
                     Destroy(obj, 1.2f);
